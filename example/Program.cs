@@ -24,12 +24,13 @@ namespace Example
                 Console.Error.WriteLine($"no table named {args[0]}");
                 return 1;
             }
+            object table = field.GetValue(null);
             string label = null;
-            if (field.GetValue(null) is List<Item> items)
+            if (table is List<Item> items)
             {
                 label = items.FirstOrDefault(item => item.Identifier == args[1])?.Label;
             }
-            else if (field.GetValue(null) is Dictionary<string, string> colors)
+            else if (table is Dictionary<string, string> colors)
             {
                 colors.TryGetValue(args[1], out label);
             }
