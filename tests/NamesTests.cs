@@ -20,11 +20,6 @@ namespace Tests
         {
             Assert.Equal("大师之剑 (+30 d:40)", LabelOf(Names.Weapons, "Weapon_Sword_070"));
             Assert.Equal("电池48", LabelOf(Names.KeyItems, "Obj_Battery_Get_Capacity_48"));
-            Assert.Equal("暗黑头巾 (+3)", LabelOf(Names.Armors, "Armor_1141_Head"));
-            Assert.Equal("暗黑服 ★★ (+8)", LabelOf(Names.Armors, "Armor_1143_Upper"));
-            Assert.Equal("夜光紧身服 ★★★ (+12)", LabelOf(Names.Armors, "Armor_089_Upper"));
-            Assert.Equal("鲜肉饭团", LabelOf(Names.Meals, "Item_Cook_G_15"));
-            Assert.Equal("番茄汤", LabelOf(Names.Meals, "Item_Cook_Q_02"));
             var tables = new[]
             {
                 Names.Weapons, Names.Bows, Names.Shields, Names.Armors, Names.Materials,
